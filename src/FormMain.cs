@@ -457,10 +457,9 @@ namespace BLE_Poten_PC_Software
             // made before that only update cvSettings.
             if (scanningVoltage == null) return;
             scanningVoltage.Clear();
-            // The voltage starts at 0, not at the idle potential. The idle loop sets it to the
-            // idle potential only when IdleTimePointCount is above zero.
+            // The voltage starts at the idle potential, also when there are no idle points.
             double timeStamp = 0;
-            double voltage = 0.0;
+            double voltage = this.cvSettings.IdlePotentialVolt;
             int pointCount = 0;
             for (int i = 0; i < runtimeScanningParams.IdleTimePointCount; i++)
             {
