@@ -198,7 +198,7 @@ namespace System.Windows.Forms
 
         public RibbonComboBox()
         {
-            var button = new Button { Text = "v", Width = 22, Height = this.textBox.Height };
+            var button = new Button { Text = "\u25BC", Font = new Font(FontFamily.GenericSansSerif, 6), Size = new Size(22, this.textBox.Height) };
             button.Click += this.ShowDropDown;
             this.Controls.Add(button);
             this.DropDownItems = new RibbonCollection<RibbonHost>(host => host.Owner = this);
@@ -215,7 +215,7 @@ namespace System.Windows.Forms
             foreach (RibbonHost host in this.DropDownItems)
             {
                 host.HostedControl.Visible = true;
-                this.dropDown.Items.Add(new ToolStripControlHost(host.HostedControl));
+                this.dropDown.Items.Add(new ToolStripControlHost(host.HostedControl) { AutoSize = false, Size = host.HostedControl.Size });
             }
             this.dropDown.Show(this.textBox, 0, this.textBox.Height);
         }

@@ -223,6 +223,13 @@ namespace ScottPlot
             return (float)(p0 + (v - v0) / (v1 - v0) * (p1 - p0));
         }
 
+        // The wheel reaches the focused control, so the plot under the mouse takes the focus.
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            base.OnMouseEnter(e);
+            Focus();
+        }
+
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);

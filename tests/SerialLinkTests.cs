@@ -59,7 +59,7 @@ namespace BLE_Poten_PC_Software.Tests
 
             window.Click("ribbonButtonCVStart");
             List<CVData> cvData = window.Field<List<CVData>>("cvData");
-            Assert.True(MainWindow.Pump(() => cvData.Count >= 4, 8000));
+            Assert.True(MainWindow.Pump(() => cvData.Count >= 4, 5000));
             window.Click("ribbonButtonCVStop");
             Assert.True(Enabled("ribbonButtonCVStart"));
 
