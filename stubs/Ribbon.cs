@@ -54,7 +54,7 @@ namespace System.Windows.Forms
             get { return this.activeTab; }
             set
             {
-                this.Show(value);
+                this.ShowTab(value);
                 value.OnActiveChanged();
             }
         }
@@ -65,11 +65,11 @@ namespace System.Windows.Forms
             tab.Header.Click += (sender, e) => this.ActiveTab = tab;
             this.Controls.Add(tab.Page);
             tab.Page.BringToFront();
-            if (this.activeTab == null) this.Show(tab);
+            if (this.activeTab == null) this.ShowTab(tab);
             else tab.Page.Visible = false;
         }
 
-        private void Show(RibbonTab tab)
+        private void ShowTab(RibbonTab tab)
         {
             this.activeTab = tab;
             foreach (RibbonTab each in this.Tabs)
