@@ -140,7 +140,6 @@ namespace ScottPlot
 
     public class FormsPlot : UserControl
     {
-        private bool painting;
         private bool lowQualityRender;
 
         public FormsPlot()
@@ -153,9 +152,10 @@ namespace ScottPlot
 
         public event EventHandler AxesChanged;
 
+        // Painting waits for the message loop, so a render is never under way while this runs and
+        // skipIfCurrentlyRendering has nothing to skip.
         public void Render(bool lowQuality = false, bool skipIfCurrentlyRendering = false)
         {
-            if (skipIfCurrentlyRendering && painting) return;
             lowQualityRender = lowQuality;
             Invalidate();
         }
@@ -168,53 +168,45 @@ namespace ScottPlot
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            painting = true;
-            try
+            Graphics g = e.Graphics;
+            g.Clear(Color.White);
+            RectangleF f = Frame();
+            double x0, x1, y0, y1;
+            Plot.GetLimits(out x0, out x1, out y0, out y1);
+            using (var centre = new StringFormat { Alignment = StringAlignment.Center })
+            using (var right = new StringFormat { Alignment = StringAlignment.Far })
+            using (var titleFont = new Font(Font, FontStyle.Bold))
             {
-                Graphics g = e.Graphics;
-                g.Clear(Color.White);
-                RectangleF f = Frame();
-                double x0, x1, y0, y1;
-                Plot.GetLimits(out x0, out x1, out y0, out y1);
-                using (var centre = new StringFormat { Alignment = StringAlignment.Center })
-                using (var right = new StringFormat { Alignment = StringAlignment.Far })
-                using (var titleFont = new Font(Font, FontStyle.Bold))
-                {
-                    g.DrawString(Plot.TitleText, titleFont, Brushes.Black, f.Left + f.Width / 2, 8, centre);
-                    g.DrawString(Plot.XAxis.Text, Font, Brushes.Black, f.Left + f.Width / 2, f.Bottom + 20, centre);
-                    g.TranslateTransform(4, f.Top + f.Height / 2);
-                    g.RotateTransform(-90);
-                    g.DrawString(Plot.YAxis.Text, Font, Brushes.Black, 0, 0, centre);
-                    g.ResetTransform();
-                    g.DrawString(x0.ToString("G4"), Font, Brushes.Black, f.Left, f.Bottom + 3);
-                    g.DrawString(x1.ToString("G4"), Font, Brushes.Black, f.Right, f.Bottom + 3, right);
-                    g.DrawString(y0.ToString("G4"), Font, Brushes.Black, f.Left - 3, f.Bottom - Font.Height, right);
-                    g.DrawString(y1.ToString("G4"), Font, Brushes.Black, f.Left - 3, f.Top, right);
-                }
-                g.DrawRectangle(Pens.Black, f.X, f.Y, f.Width, f.Height);
+                g.DrawString(Plot.TitleText, titleFont, Brushes.Black, f.Left + f.Width / 2, 8, centre);
+                g.DrawString(Plot.XAxis.Text, Font, Brushes.Black, f.Left + f.Width / 2, f.Bottom + 20, centre);
+                g.TranslateTransform(4, f.Top + f.Height / 2);
+                g.RotateTransform(-90);
+                g.DrawString(Plot.YAxis.Text, Font, Brushes.Black, 0, 0, centre);
+                g.ResetTransform();
+                g.DrawString(x0.ToString("G4"), Font, Brushes.Black, f.Left, f.Bottom + 3);
+                g.DrawString(x1.ToString("G4"), Font, Brushes.Black, f.Right, f.Bottom + 3, right);
+                g.DrawString(y0.ToString("G4"), Font, Brushes.Black, f.Left - 3, f.Bottom - Font.Height, right);
+                g.DrawString(y1.ToString("G4"), Font, Brushes.Black, f.Left - 3, f.Top, right);
+            }
+            g.DrawRectangle(Pens.Black, f.X, f.Y, f.Width, f.Height);
 
-                g.SmoothingMode = lowQualityRender ? SmoothingMode.None : SmoothingMode.AntiAlias;
-                g.SetClip(f);
-                foreach (Plot.Series s in Plot.AllSeries)
-                {
-                    if (s.Xs.Length < 2) continue;
-                    var points = new PointF[s.Xs.Length];
-                    for (int i = 0; i < points.Length; i++)
-                    {
-                        points[i] = new PointF(Map(s.Xs[i], x0, x1, f.Left, f.Right), Map(s.Ys[i], y0, y1, f.Bottom, f.Top));
-                    }
-                    using (var pen = new Pen(s.Color, s.Width))
-                    {
-                        if (s.Style == LineStyle.Dash) pen.DashStyle = DashStyle.Dash;
-                        g.DrawLines(pen, points);
-                    }
-                }
-                g.ResetClip();
-            }
-            finally
+            g.SmoothingMode = lowQualityRender ? SmoothingMode.None : SmoothingMode.AntiAlias;
+            g.SetClip(f);
+            foreach (Plot.Series s in Plot.AllSeries)
             {
-                painting = false;
+                if (s.Xs.Length < 2) continue;
+                var points = new PointF[s.Xs.Length];
+                for (int i = 0; i < points.Length; i++)
+                {
+                    points[i] = new PointF(Map(s.Xs[i], x0, x1, f.Left, f.Right), Map(s.Ys[i], y0, y1, f.Bottom, f.Top));
+                }
+                using (var pen = new Pen(s.Color, s.Width))
+                {
+                    if (s.Style == LineStyle.Dash) pen.DashStyle = DashStyle.Dash;
+                    g.DrawLines(pen, points);
+                }
             }
+            g.ResetClip();
         }
 
         // Maps a value within [v0, v1] to a pixel within [p0, p1].
