@@ -250,7 +250,7 @@ namespace BLE_Poten_PC_Software
             "14400",
             "28800",
             "36000",
-            "115000",
+            "115200",
             "1000000",
             "2000000"});
             this.lbBaudRate.Location = new System.Drawing.Point(201, 222);

@@ -421,6 +421,9 @@ namespace BLE_Poten_PC_Software
                   GetForm();
 
 
+            this.commManager.DisplayWindow =
+                (null as FormAmperometry == formNew ? null : (FormAmperometry)formNew).
+                GetRichTextBoxCommPort();
             this.commManager.IncomingText =
                 (null as FormAmperometry == formNew ? null : (FormAmperometry)formNew).
                 GetIncomingTextBox();
@@ -675,7 +678,8 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxNumCycle_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            // 13 is the Enter key. Values take effect only on Enter, not while typing.
+            // 13 is the Enter key. The other boxes take their values only on Enter; the number of
+            // cycles is also taken while typing, by its TextBoxTextChanged handler.
             if (e.KeyValue == 13)
             {
                 int temp;
@@ -783,7 +787,7 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxNumCycle_TextBoxTextChanged(object sender, EventArgs e)
         {
-            this.ribbonTabAmperometry_ActiveChanged(this, e);
+            this.UpdateNumCycleFromRibbon();
         }
 
         private void StartCVScan(object sender, EventArgs e)
@@ -808,11 +812,13 @@ namespace BLE_Poten_PC_Software
                     break;
             }
 
-            if (this.timerCVScan.Enabled == false)
+            // A PointPerSecond of 0 or less has no interval, and an empty pattern has no set-point,
+            // so the scan does not start.
+            if (this.timerCVScan.Enabled == false && this.cvSettings.PointPerSecond > 0 && this.scanningVoltage.Count > 0)
             {
-                // Integer division gives 1000 / 2 = 500 ms with the default. A PointPerSecond of 0
-                // throws here. Values above 1000 give 0, which Timer.Interval does not accept.
-                this.timerCVScan.Interval = 1000 / this.cvSettings.PointPerSecond;
+                // Integer division gives 1000 / 2 = 500 ms with the default. Values above 1000
+                // would give 0, which Timer.Interval does not accept, so they run at 1 ms.
+                this.timerCVScan.Interval = Math.Max(1, 1000 / this.cvSettings.PointPerSecond);
 
                 // Ticks run on the UI thread, so none can fire before this handler returns. The
                 // counter and data cleared below are therefore reset before the first tick.

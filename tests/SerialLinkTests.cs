@@ -52,8 +52,9 @@ namespace BLE_Poten_PC_Software.Tests
             window.Connect();
             window.Tab("ribbonTabCyclicVoltammetry");
             window.Pick("ribbonComboBoxCurrentRange", "listBoxCurrentRange", "1mA");
-            window.Enter("ribbonTextBoxNumCycle", "1");
             window.Enter("ribbonTextBoxIdleTime", "0.5");
+            // Typing the cycle count last: the replies must still reach this form.
+            window.Enter("ribbonTextBoxNumCycle", "1");
             List<ScanningVoltage> pattern = window.Field<FormCyclicVoltammetry>("formCyclicVoltammetry").GetScanningVoltageList();
             Assert.Equal(18, pattern.Count);
 
@@ -73,6 +74,29 @@ namespace BLE_Poten_PC_Software.Tests
             }
             Assert.Equal(0, cvData[0].TimeStamp);
             Assert.True(cvData[3].TimeStamp > cvData[2].TimeStamp);
+        }
+
+        [Fact]
+        public void CVStartNeedsAnIntervalAndASetPoint()
+        {
+            window.Connect();
+            window.Tab("ribbonTabCyclicVoltammetry");
+            window.Enter("ribbonTextBoxPointPerSecond", "0");
+            window.Click("ribbonButtonCVStart");
+            Assert.True(Enabled("ribbonButtonCVStart"));
+            Assert.False(Enabled("ribbonButtonCVStop"));
+
+            window.Enter("ribbonTextBoxPointPerSecond", "2");
+            window.Enter("ribbonTextBoxIdleTime", "0");
+            window.Enter("ribbonTextBoxNumCycle", "0");
+            window.Click("ribbonButtonCVStart");
+            Assert.True(Enabled("ribbonButtonCVStart"));
+
+            window.Enter("ribbonTextBoxNumCycle", "1");
+            window.Enter("ribbonTextBoxPointPerSecond", "2000");
+            window.Click("ribbonButtonCVStart");
+            Assert.True(Enabled("ribbonButtonCVStop"));
+            window.Click("ribbonButtonCVStop");
         }
 
         [Fact]
