@@ -133,11 +133,7 @@ namespace BLE_Poten_PC_Software
                 if (childForm.GetType() == typeof(FormPotenHome))
                 {
                     childForm.Activate();
-                    // childForm comes from MdiChildren and is never null here, so the comparison
-                    // always takes the cast branch. The same pattern is used below.
-                    this._richTextBoxCommPort =
-                        (null as FormPotenHome == childForm ? null : (FormPotenHome)childForm).
-                        GetRichTextBoxCommPort();
+                    this._richTextBoxCommPort = ((FormPotenHome)childForm).GetRichTextBoxCommPort();
                     return;
                 }
             }
@@ -197,12 +193,8 @@ namespace BLE_Poten_PC_Software
                     {
                         // Output goes to an open cyclic voltammetry form, if there is one.
                         // Otherwise the previous DisplayWindow and IncomingText stay in place.
-                        commManager.DisplayWindow =
-                            (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                            GetRichTextBoxCommPort();
-                        commManager.IncomingText =
-                            (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                            GetIncomingTextBox();
+                        commManager.DisplayWindow = ((FormCyclicVoltammetry)childForm).GetRichTextBoxCommPort();
+                        commManager.IncomingText = ((FormCyclicVoltammetry)childForm).GetIncomingTextBox();
                         break;
                     }
                 }
@@ -274,9 +266,7 @@ namespace BLE_Poten_PC_Software
                 if (childForm.GetType() == typeof(FormSCPICommands))
                 {
                     childForm.Activate();
-                    this.commManager.DisplayWindow =
-                        (null as FormSCPICommands == childForm ? null : (FormSCPICommands)childForm).
-                        GetRichTextBoxCommPort();
+                    this.commManager.DisplayWindow = ((FormSCPICommands)childForm).GetRichTextBoxCommPort();
                     return;
                 }
             }
@@ -285,9 +275,7 @@ namespace BLE_Poten_PC_Software
                 MdiParent = this
             };
             // Set before Show, so output is routed to the new form from the start.
-            this.commManager.DisplayWindow =
-                (null as FormSCPICommands == formNew ? null : (FormSCPICommands)formNew).
-                GetRichTextBoxCommPort();
+            this.commManager.DisplayWindow = formNew.GetRichTextBoxCommPort();
 
             formNew.Show();
         }
@@ -301,9 +289,7 @@ namespace BLE_Poten_PC_Software
                 {
                     
                     childForm.Activate();
-                    this.commManager.DisplayWindow =
-                        (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                        GetRichTextBoxCommPort();
+                    this.commManager.DisplayWindow = ((FormCyclicVoltammetry)childForm).GetRichTextBoxCommPort();
                     return;
                 }
             }
@@ -321,30 +307,14 @@ namespace BLE_Poten_PC_Software
                 if (childForm.GetType() == typeof(FormCyclicVoltammetry))
                 {
                     // set coomm manager
-                    this.commManager.DisplayWindow =
-                        (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                        GetRichTextBoxCommPort();
-                    this.commManager.IncomingText =
-                        (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                        GetIncomingTextBox();
-                    this.runtimeScanningParams =
-                        (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                        GetRuntimeScanningParams();
-                    this.cvSettings =
-                        (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                        GetCVSettings();
-                    this.scanningVoltage =
-                        (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                        GetScanningVoltageList();
-                    this.voltagePlot =
-                        (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                        GetScanningVoltagePlot();
-                    this.timerCVScan =
-                        (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                        GetTimerCVScan();
-                    this.cvData =
-                        (null as FormCyclicVoltammetry == childForm ? null : (FormCyclicVoltammetry)childForm).
-                        GetCVListData();
+                    this.commManager.DisplayWindow = ((FormCyclicVoltammetry)childForm).GetRichTextBoxCommPort();
+                    this.commManager.IncomingText = ((FormCyclicVoltammetry)childForm).GetIncomingTextBox();
+                    this.runtimeScanningParams = ((FormCyclicVoltammetry)childForm).GetRuntimeScanningParams();
+                    this.cvSettings = ((FormCyclicVoltammetry)childForm).GetCVSettings();
+                    this.scanningVoltage = ((FormCyclicVoltammetry)childForm).GetScanningVoltageList();
+                    this.voltagePlot = ((FormCyclicVoltammetry)childForm).GetScanningVoltagePlot();
+                    this.timerCVScan = ((FormCyclicVoltammetry)childForm).GetTimerCVScan();
+                    this.cvData = ((FormCyclicVoltammetry)childForm).GetCVListData();
 
                     childForm.Activate();
                     return;
@@ -357,8 +327,8 @@ namespace BLE_Poten_PC_Software
             };
             // cvSettings must be set before UpdateValuesFromRibbon, which writes every ribbon
             // value into it.
-            this.runtimeScanningParams = (null as FormCyclicVoltammetry == formNew ? null : (FormCyclicVoltammetry)formNew).GetRuntimeScanningParams();
-            this.cvSettings = (null as FormCyclicVoltammetry == formNew ? null : (FormCyclicVoltammetry)formNew).GetCVSettings();
+            this.runtimeScanningParams = formNew.GetRuntimeScanningParams();
+            this.cvSettings = formNew.GetCVSettings();
  
            // On first creation scanningVoltage and voltagePlot may still be null. The pattern and
            // plot updates then return early, and only the settings are stored.
@@ -366,27 +336,13 @@ namespace BLE_Poten_PC_Software
             
             formNew.Show();
             // Read again after Show, so each field holds what the form returns once it is shown.
-            this.runtimeScanningParams =
-                (null as FormCyclicVoltammetry == formNew ? null : (FormCyclicVoltammetry)formNew).
-                GetRuntimeScanningParams();
-            this.cvSettings =
-                (null as FormCyclicVoltammetry == formNew ? null : (FormCyclicVoltammetry)formNew).
-                GetCVSettings();
-            this.scanningVoltage =
-                (null as FormCyclicVoltammetry == formNew ? null : (FormCyclicVoltammetry)formNew).
-                GetScanningVoltageList();
-            this.voltagePlot =
-                (null as FormCyclicVoltammetry == formNew ? null : (FormCyclicVoltammetry)formNew).
-                GetScanningVoltagePlot();
-            this.timerCVScan =
-                (null as FormCyclicVoltammetry == formNew ? null : (FormCyclicVoltammetry)formNew).
-                GetTimerCVScan();
-            this.cvData =
-                (null as FormCyclicVoltammetry == formNew ? null : (FormCyclicVoltammetry)formNew).
-                GetCVListData();
-            this.formCyclicVoltammetry =
-                (null as FormCyclicVoltammetry == formNew ? null : (FormCyclicVoltammetry)formNew).
-                GetForm();
+            this.runtimeScanningParams = formNew.GetRuntimeScanningParams();
+            this.cvSettings = formNew.GetCVSettings();
+            this.scanningVoltage = formNew.GetScanningVoltageList();
+            this.voltagePlot = formNew.GetScanningVoltagePlot();
+            this.timerCVScan = formNew.GetTimerCVScan();
+            this.cvData = formNew.GetCVListData();
+            this.formCyclicVoltammetry = formNew.GetForm();
             // Recomputed only now, when the voltage list and the plot are both in hand.
             this.CalculateScanningParams();
             this.UpdateScanningVoltagePattern();
@@ -400,12 +356,8 @@ namespace BLE_Poten_PC_Software
                 if (childForm.GetType() == typeof(FormAmperometry))
                 {
                     // set coomm manager
-                    this.commManager.DisplayWindow =
-                        (null as FormAmperometry == childForm ? null : (FormAmperometry)childForm).
-                        GetRichTextBoxCommPort();
-                    this.commManager.IncomingText =
-                        (null as FormAmperometry == childForm ? null : (FormAmperometry)childForm).
-                        GetIncomingTextBox();
+                    this.commManager.DisplayWindow = ((FormAmperometry)childForm).GetRichTextBoxCommPort();
+                    this.commManager.IncomingText = ((FormAmperometry)childForm).GetIncomingTextBox();
 
                     childForm.Activate();
                     return;
@@ -416,17 +368,11 @@ namespace BLE_Poten_PC_Software
                 MdiParent = this
             };
 
-            this.formAmpermetry =
-                  (null as FormAmperometry == formNew ? null : (FormAmperometry)formNew).
-                  GetForm();
+            this.formAmpermetry = formNew.GetForm();
 
 
-            this.commManager.DisplayWindow =
-                (null as FormAmperometry == formNew ? null : (FormAmperometry)formNew).
-                GetRichTextBoxCommPort();
-            this.commManager.IncomingText =
-                (null as FormAmperometry == formNew ? null : (FormAmperometry)formNew).
-                GetIncomingTextBox();
+            this.commManager.DisplayWindow = formNew.GetRichTextBoxCommPort();
+            this.commManager.IncomingText = formNew.GetIncomingTextBox();
 
             formNew.Show();
 
