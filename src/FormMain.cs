@@ -624,9 +624,9 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxNumCycle_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            // 13 is the Enter key. The other boxes take their values only on Enter; the number of
-            // cycles is also taken while typing, by its TextBoxTextChanged handler.
-            if (e.KeyValue == 13)
+            // The other boxes take their values only on Enter; the number of cycles is also taken
+            // while typing, by its TextBoxTextChanged handler.
+            if (e.KeyCode == Keys.Enter)
             {
                 int temp;
                 if (int.TryParse(this.ribbonTextBoxNumCycle.TextBoxText, out temp))
@@ -638,7 +638,7 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxPointPerSecond_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 int temp;
                 if (int.TryParse(this.ribbonTextBoxPointPerSecond.TextBoxText, out temp))
@@ -653,7 +653,7 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxSweepRate_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 int temp;
                 if (int.TryParse(this.ribbonTextBoxSweepRate.TextBoxText, out temp))
@@ -666,7 +666,7 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxGain_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 int temp;
                 if (int.TryParse(this.ribbonTextBoxGain.TextBoxText, out temp))
@@ -678,7 +678,7 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxLowerPotential_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 float temp;
                 if (float.TryParse(this.ribbonTextBoxLowerPotential.TextBoxText, out temp))
@@ -694,7 +694,7 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxUpperPotential_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 float temp;
                 if (float.TryParse(this.ribbonTextBoxUpperPotential.TextBoxText, out temp))
@@ -707,7 +707,7 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxIdleTime_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 float temp;
                 if (float.TryParse(this.ribbonTextBoxIdleTime.TextBoxText, out temp))
@@ -720,7 +720,7 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxIdelTimePotential_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 float temp;
                 if (float.TryParse(this.ribbonTextBoxIdelTimePotential.TextBoxText, out temp))
@@ -856,7 +856,7 @@ namespace BLE_Poten_PC_Software
 
         private void ribbonTextBoxFilenane_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
 
                 // Takes effect only on Enter. Until then saves use the previous name, "cvData" at
