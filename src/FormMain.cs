@@ -400,7 +400,7 @@ namespace BLE_Poten_PC_Software
             // A zero points-per-second would make the sampling time below infinite, so the pattern
             // is left as it was.
             if (this.cvSettings.PointPerSecond == 0) return;
-            double SamplingTime = 1.0 / this.cvSettings.PointPerSecond;
+            double sampleTime = 1.0 / this.cvSettings.PointPerSecond;
 
             // Stays null until the cyclic voltammetry form has handed over its list. Ribbon edits
             // made before that only update cvSettings.
@@ -412,11 +412,10 @@ namespace BLE_Poten_PC_Software
             int pointCount = 0;
             for (int i = 0; i < runtimeScanningParams.IdleTimePointCount; i++)
             {
-                timeStamp = i * SamplingTime;
+                timeStamp = i * sampleTime;
                 voltage = this.cvSettings.IdlePotentialVolt;
                 scanningVoltage.Add(new ScanningVoltage { TimeStamp = timeStamp, REVoltage = voltage });
             }
-            double sampleTime = 1.0 / this.cvSettings.PointPerSecond;
             // Each cycle rises from idle to upper, falls to lower, then rises back to idle. With
             // the designer defaults (idle 0 V, upper 1 V, lower -1 V, 500 mV/s, 2 points/s) each
             // step is 0.5 V/s * 0.5 s = 0.25 V. The legs get 4, 8 and 4 points. That is 16 points
@@ -458,7 +457,7 @@ namespace BLE_Poten_PC_Software
             // follows the sweep on the same time axis.
             for (int i = 0; i < runtimeScanningParams.IdleTimePointCount; i++)
             {
-                timeStamp = timeStamp + SamplingTime;
+                timeStamp = timeStamp + sampleTime;
                 voltage = this.cvSettings.IdlePotentialVolt;
                 scanningVoltage.Add(new ScanningVoltage { TimeStamp = timeStamp, REVoltage = voltage });
             }
@@ -470,12 +469,10 @@ namespace BLE_Poten_PC_Software
             // The old pattern is cleared even when there is no new list to draw.
             if (this.voltagePlot != null) this.voltagePlot.Plot.Clear();
             if (scanningVoltage == null) return;
-            int i = 0;
-
             double[] timestamps = new double[scanningVoltage.Count];
             double[] voltages = new double[scanningVoltage.Count];
 
-            for (i = 0; i < scanningVoltage.Count; i++)
+            for (int i = 0; i < scanningVoltage.Count; i++)
             {
                 timestamps[i] = scanningVoltage[i].TimeStamp;
                 voltages[i] = scanningVoltage[i].REVoltage;
@@ -882,7 +879,7 @@ namespace BLE_Poten_PC_Software
 
         private void FormMain_SizeChanged(object sender, EventArgs e)
         {
-            Size myNewFormSize = new System.Drawing.Size((Point)this.Size);
+            Size myNewFormSize = this.Size;
 
             Console.WriteLine(myNewFormSize);
             this.toolStripStatusLabel1.Text = myNewFormSize.ToString();

@@ -330,7 +330,7 @@ namespace BLE_Poten_PC_Software.Forms
                 timestampMS -= startTimestamp;
 
 
-                Console.WriteLine($"{formMain.CVScanCounter}, {(double)timestampMS / 1000.0}, {reVoltage - 2.5}, {weCurrent1}");
+                Console.WriteLine($"{formMain.CVScanCounter}, {timestampMS / 1000.0}, {reVoltage - 2.5}, {weCurrent1}");
 
                 // The stored RE voltage undoes the 2.5 V shift and flips the sign, then adds
                 // 0.051098 V. For example, a reading of 2.8 V is stored as -0.3 + 0.051098 =
@@ -373,7 +373,7 @@ namespace BLE_Poten_PC_Software.Forms
             this.VIPlot.Render();
 
             // Update WE Current
-            this.PlotWEXS.Add((double)cvData.ToArray()[cVScanCounter].TimeStamp / 1000.0);
+            this.PlotWEXS.Add(cvData.ToArray()[cVScanCounter].TimeStamp / 1000.0);
             this.PlotWEYS.Add(cvData.ToArray()[cVScanCounter].WECurrent);
 
             // Clear Plot & scatter - time consuming
@@ -382,7 +382,7 @@ namespace BLE_Poten_PC_Software.Forms
             this.WECurrentPlot.Render();
 
             // Update WE Voltage
-            this.PlotREXS.Add((double)cvData.ToArray()[cVScanCounter].TimeStamp / 1000.0);
+            this.PlotREXS.Add(cvData.ToArray()[cVScanCounter].TimeStamp / 1000.0);
             this.PlotREYS.Add(cvData.ToArray()[cVScanCounter].REVoltage);
 
             // Clear Plot & scatter - time consuming
