@@ -413,7 +413,6 @@ namespace BLE_Poten_PC_Software
             for (int i = 0; i < runtimeScanningParams.IdleTimePointCount; i++)
             {
                 timeStamp = i * sampleTime;
-                voltage = this.cvSettings.IdlePotentialVolt;
                 scanningVoltage.Add(new ScanningVoltage { TimeStamp = timeStamp, REVoltage = voltage });
             }
             // Each cycle rises from idle to upper, falls to lower, then rises back to idle. With
