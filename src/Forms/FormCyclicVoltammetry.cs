@@ -364,8 +364,8 @@ namespace BLE_Poten_PC_Software.Forms
         UpdateChart(int cVScanCounter)
         {
             // Update Data IV
-            PlotVIXS.Add(cvData.ToArray()[cVScanCounter].REVoltage);
-            PlotVIYS.Add(cvData.ToArray()[cVScanCounter].WECurrent);
+            PlotVIXS.Add(cvData[cVScanCounter].REVoltage);
+            PlotVIYS.Add(cvData[cVScanCounter].WECurrent);
 
             // Clear Plot & scatter - time consuming
             this.VIPlot.Plot.Clear();                                   // plot
@@ -373,8 +373,8 @@ namespace BLE_Poten_PC_Software.Forms
             this.VIPlot.Render();
 
             // Update WE Current
-            this.PlotWEXS.Add(cvData.ToArray()[cVScanCounter].TimeStamp / 1000.0);
-            this.PlotWEYS.Add(cvData.ToArray()[cVScanCounter].WECurrent);
+            this.PlotWEXS.Add(cvData[cVScanCounter].TimeStamp / 1000.0);
+            this.PlotWEYS.Add(cvData[cVScanCounter].WECurrent);
 
             // Clear Plot & scatter - time consuming
             this.WECurrentPlot.Plot.Clear();                                   // plot
@@ -382,8 +382,8 @@ namespace BLE_Poten_PC_Software.Forms
             this.WECurrentPlot.Render();
 
             // Update WE Voltage
-            this.PlotREXS.Add(cvData.ToArray()[cVScanCounter].TimeStamp / 1000.0);
-            this.PlotREYS.Add(cvData.ToArray()[cVScanCounter].REVoltage);
+            this.PlotREXS.Add(cvData[cVScanCounter].TimeStamp / 1000.0);
+            this.PlotREYS.Add(cvData[cVScanCounter].REVoltage);
 
             // Clear Plot & scatter - time consuming
             this.REVoltagePlot.Plot.Clear();                                   // plot
