@@ -126,14 +126,14 @@ namespace BLE_Poten_PC_Software.Forms
                 int.TryParse(strArr[1], out int timestampMS);
                 double.TryParse(strArr[3], out double weADC);
 
-                double weCurrent1 = (weADC * formMain.Slope + formMain.Offset);
+                double weCurrent = (weADC * formMain.Slope + formMain.Offset);
 
                 // The first sample of a scan sets the time origin, so plotted times start at 0 s.
                 if (this.PlotWEXS.Count == 0)
                     startTimestamp = timestampMS;
 
                 this.PlotWEXS.Add((timestampMS - startTimestamp) / 1000.0);
-                this.PlotWEYS.Add(-1.0 * weCurrent1 + formMain.WECurrentAdjust);
+                this.PlotWEYS.Add(-1.0 * weCurrent + formMain.WECurrentAdjust);
 
                 this.WECurrentPlot.Plot.Clear();
                 this.WECurrentPlot.Plot.AddScatter(PlotWEXS.ToArray(), PlotWEYS.ToArray());

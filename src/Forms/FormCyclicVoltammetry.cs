@@ -300,10 +300,7 @@ namespace BLE_Poten_PC_Software.Forms
         private void
         textBoxSerialInput_TextChanged(object sender, EventArgs e)
         {
-            string strLine = textBoxCVSerialInput.Text.Trim('\"');
-
-            char[] delimiterChars = { ',' };
-            string[] strArr = strLine.Split(delimiterChars);
+            string[] strArr = textBoxCVSerialInput.Text.Trim('\"').Split(',');
 
             FormMain formMain = this.MdiParent as FormMain;
 
@@ -312,7 +309,7 @@ namespace BLE_Poten_PC_Software.Forms
                 // The device replies with a quoted, comma-separated line: POTEN, timestamp in ms,
                 // RE voltage, WE ADC, RE ADC, WE voltage, temperature. A field that fails to parse
                 // leaves its value at 0.
-                int  .TryParse(strArr[1], out int timestampMS);
+                int.TryParse(strArr[1], out int timestampMS);
                 double.TryParse(strArr[2], out double reVoltage);
                 double.TryParse(strArr[3], out double weADC);
                 double.TryParse(strArr[4], out double reADC);
@@ -321,7 +318,7 @@ namespace BLE_Poten_PC_Software.Forms
 
                 // WE current is linear in the raw ADC reading, using the slope and offset held by
                 // the main form.
-                double weCurrent1 = (weADC * formMain.Slope + formMain.Offset);
+                double weCurrent = (weADC * formMain.Slope + formMain.Offset);
 
                 // The first sample of a scan sets the time origin, so plotted times start at 0 s.
                 if (formMain.CVScanCounter == 0)
@@ -330,7 +327,7 @@ namespace BLE_Poten_PC_Software.Forms
                 timestampMS -= startTimestamp;
 
 
-                Console.WriteLine($"{formMain.CVScanCounter}, {timestampMS / 1000.0}, {reVoltage - 2.5}, {weCurrent1}");
+                Console.WriteLine($"{formMain.CVScanCounter}, {timestampMS / 1000.0}, {reVoltage - 2.5}, {weCurrent}");
 
                 // The stored RE voltage undoes the 2.5 V shift and flips the sign, then adds
                 // 0.051098 V. For example, a reading of 2.8 V is stored as -0.3 + 0.051098 =
@@ -341,7 +338,7 @@ namespace BLE_Poten_PC_Software.Forms
                         Index = formMain.CVScanCounter + 1,
                         REVoltage = -1.0 * (reVoltage - 2.5) + 0.051098,      // Voltage (V) vs Ag/AgCl
                         TimeStamp = timestampMS,                              // ms
-                        WECurrent = -1.0 * weCurrent1 + formMain.WECurrentAdjust,
+                        WECurrent = -1.0 * weCurrent + formMain.WECurrentAdjust,
                         Temperature = temperatureC
                     }
                 );
