@@ -49,13 +49,13 @@ namespace BLE_Poten_PC_Software
         private System.Windows.Forms.RibbonButton ribbonButtonAmperoStart;
         private System.Windows.Forms.RibbonButton ribbonButtonAmperoStop;
         private System.Windows.Forms.RibbonTextBox ribbonTextBoxIdleTime;
-        private System.Windows.Forms.RibbonTextBox ribbonTextBoxIdelTimePotential;
+        private System.Windows.Forms.RibbonTextBox ribbonTextBoxIdleTimePotential;
         private System.Windows.Forms.RibbonPanel ribbonPanel3;
         private System.Windows.Forms.RibbonComboBox ribbonComboBoxCurrentRange;
         private System.Windows.Forms.RibbonHost ribbonHostCurrentRange;
         private System.Windows.Forms.ListBox listBoxCurrentRange;
         private System.Windows.Forms.RibbonButton ribbonButtonSaveCVFile;
-        private System.Windows.Forms.RibbonTextBox ribbonTextBoxFilenane;
+        private System.Windows.Forms.RibbonTextBox ribbonTextBoxFilename;
         private System.Windows.Forms.RibbonButton ribbonButtonAmperoPause;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
@@ -119,14 +119,14 @@ namespace BLE_Poten_PC_Software
             this.ribbonTextBoxLowerPotential = new System.Windows.Forms.RibbonTextBox();
             this.ribbonTextBoxUpperPotential = new System.Windows.Forms.RibbonTextBox();
             this.ribbonTextBoxIdleTime = new System.Windows.Forms.RibbonTextBox();
-            this.ribbonTextBoxIdelTimePotential = new System.Windows.Forms.RibbonTextBox();
+            this.ribbonTextBoxIdleTimePotential = new System.Windows.Forms.RibbonTextBox();
             this.ribbonTextBoxGain = new System.Windows.Forms.RibbonTextBox();
             this.ribbonPanel4 = new System.Windows.Forms.RibbonPanel();
             this.ribbonButtonCVStart = new System.Windows.Forms.RibbonButton();
             this.ribbonButtonCVStop = new System.Windows.Forms.RibbonButton();
             this.ribbonPanel3 = new System.Windows.Forms.RibbonPanel();
             this.ribbonButtonSaveCVFile = new System.Windows.Forms.RibbonButton();
-            this.ribbonTextBoxFilenane = new System.Windows.Forms.RibbonTextBox();
+            this.ribbonTextBoxFilename = new System.Windows.Forms.RibbonTextBox();
             this.ribbonTabAmperometry = new System.Windows.Forms.RibbonTab();
             this.ribbonPanel5 = new System.Windows.Forms.RibbonPanel();
             this.ribbonTextBox7 = new System.Windows.Forms.RibbonTextBox();
@@ -400,7 +400,7 @@ namespace BLE_Poten_PC_Software
             this.ribbonPanelCVParameters.Items.Add(this.ribbonTextBoxLowerPotential);
             this.ribbonPanelCVParameters.Items.Add(this.ribbonTextBoxUpperPotential);
             this.ribbonPanelCVParameters.Items.Add(this.ribbonTextBoxIdleTime);
-            this.ribbonPanelCVParameters.Items.Add(this.ribbonTextBoxIdelTimePotential);
+            this.ribbonPanelCVParameters.Items.Add(this.ribbonTextBoxIdleTimePotential);
             this.ribbonPanelCVParameters.Items.Add(this.ribbonTextBoxGain);
             this.ribbonPanelCVParameters.Name = "ribbonPanelCVParameters";
             this.ribbonPanelCVParameters.Text = "Cyclic Voltammetry Measurement Parameters";
@@ -497,15 +497,15 @@ namespace BLE_Poten_PC_Software
             this.ribbonTextBoxIdleTime.TextBoxWidth = 50;
             this.ribbonTextBoxIdleTime.TextBoxKeyDown += new System.Windows.Forms.KeyEventHandler(this.ribbonTextBoxIdleTime_TextBoxKeyDown);
             // 
-            // ribbonTextBoxIdelTimePotential
+            // ribbonTextBoxIdleTimePotential
             // 
-            this.ribbonTextBoxIdelTimePotential.LabelWidth = 100;
-            this.ribbonTextBoxIdelTimePotential.Name = "ribbonTextBoxIdelTimePotential";
-            this.ribbonTextBoxIdelTimePotential.Text = "Idle Potential (V)";
-            this.ribbonTextBoxIdelTimePotential.TextAlignment = System.Windows.Forms.RibbonItem.RibbonItemTextAlignment.Right;
-            this.ribbonTextBoxIdelTimePotential.TextBoxText = "0.0";
-            this.ribbonTextBoxIdelTimePotential.TextBoxWidth = 50;
-            this.ribbonTextBoxIdelTimePotential.TextBoxKeyDown += new System.Windows.Forms.KeyEventHandler(this.ribbonTextBoxIdelTimePotential_TextBoxKeyDown);
+            this.ribbonTextBoxIdleTimePotential.LabelWidth = 100;
+            this.ribbonTextBoxIdleTimePotential.Name = "ribbonTextBoxIdleTimePotential";
+            this.ribbonTextBoxIdleTimePotential.Text = "Idle Potential (V)";
+            this.ribbonTextBoxIdleTimePotential.TextAlignment = System.Windows.Forms.RibbonItem.RibbonItemTextAlignment.Right;
+            this.ribbonTextBoxIdleTimePotential.TextBoxText = "0.0";
+            this.ribbonTextBoxIdleTimePotential.TextBoxWidth = 50;
+            this.ribbonTextBoxIdleTimePotential.TextBoxKeyDown += new System.Windows.Forms.KeyEventHandler(this.ribbonTextBoxIdleTimePotential_TextBoxKeyDown);
             // 
             // ribbonTextBoxGain
             // 
@@ -550,7 +550,7 @@ namespace BLE_Poten_PC_Software
             // ribbonPanel3
             // 
             this.ribbonPanel3.Items.Add(this.ribbonButtonSaveCVFile);
-            this.ribbonPanel3.Items.Add(this.ribbonTextBoxFilenane);
+            this.ribbonPanel3.Items.Add(this.ribbonTextBoxFilename);
             this.ribbonPanel3.Name = "ribbonPanel3";
             this.ribbonPanel3.Text = "File Operations";
             // 
@@ -563,13 +563,13 @@ namespace BLE_Poten_PC_Software
             this.ribbonButtonSaveCVFile.Text = "Save CV";
             this.ribbonButtonSaveCVFile.Click += new System.EventHandler(this.ribbonButtonSaveCVFile_Click);
             // 
-            // ribbonTextBoxFilenane
+            // ribbonTextBoxFilename
             // 
-            this.ribbonTextBoxFilenane.Name = "ribbonTextBoxFilenane";
-            this.ribbonTextBoxFilenane.Text = "File name";
-            this.ribbonTextBoxFilenane.TextBoxText = "cvData";
-            this.ribbonTextBoxFilenane.TextBoxWidth = 150;
-            this.ribbonTextBoxFilenane.TextBoxKeyDown += new System.Windows.Forms.KeyEventHandler(this.ribbonTextBoxFilenane_TextBoxKeyDown);
+            this.ribbonTextBoxFilename.Name = "ribbonTextBoxFilename";
+            this.ribbonTextBoxFilename.Text = "File name";
+            this.ribbonTextBoxFilename.TextBoxText = "cvData";
+            this.ribbonTextBoxFilename.TextBoxWidth = 150;
+            this.ribbonTextBoxFilename.TextBoxKeyDown += new System.Windows.Forms.KeyEventHandler(this.ribbonTextBoxFilename_TextBoxKeyDown);
             // 
             // ribbonTabAmperometry
             // 

@@ -145,7 +145,7 @@ namespace BLE_Poten_PC_Software
         }
 
         private FormCyclicVoltammetry formCyclicVoltammetry;
-        private FormAmperometry formAmpermetry;
+        private FormAmperometry formAmperometry;
         public double WECurrentAdjust = 0.0;
         public double Offset;
         public double Slope;
@@ -306,7 +306,7 @@ namespace BLE_Poten_PC_Software
             {
                 if (childForm.GetType() == typeof(FormCyclicVoltammetry))
                 {
-                    // set coomm manager
+                    // set comm manager
                     this.commManager.DisplayWindow = ((FormCyclicVoltammetry)childForm).GetRichTextBoxCommPort();
                     this.commManager.IncomingText = ((FormCyclicVoltammetry)childForm).GetIncomingTextBox();
                     this.runtimeScanningParams = ((FormCyclicVoltammetry)childForm).GetRuntimeScanningParams();
@@ -355,7 +355,7 @@ namespace BLE_Poten_PC_Software
             {
                 if (childForm.GetType() == typeof(FormAmperometry))
                 {
-                    // set coomm manager
+                    // set comm manager
                     this.commManager.DisplayWindow = ((FormAmperometry)childForm).GetRichTextBoxCommPort();
                     this.commManager.IncomingText = ((FormAmperometry)childForm).GetIncomingTextBox();
 
@@ -368,7 +368,7 @@ namespace BLE_Poten_PC_Software
                 MdiParent = this
             };
 
-            this.formAmpermetry = formNew.GetForm();
+            this.formAmperometry = formNew.GetForm();
 
 
             this.commManager.DisplayWindow = formNew.GetRichTextBoxCommPort();
@@ -430,7 +430,7 @@ namespace BLE_Poten_PC_Software
                 for (int k = 0; k < pointCount; k++)
                 {
                     timeStamp = timeStamp + sampleTime;
-                    voltage = voltage + runtimeScanningParams.Slope * sampleTime; // postive slope
+                    voltage = voltage + runtimeScanningParams.Slope * sampleTime; // positive slope
                     scanningVoltage.Add(new ScanningVoltage { TimeStamp = timeStamp, REVoltage = voltage });
                 }
                 dy = (this.cvSettings.UpperPotentialVolt - this.cvSettings.LowerPotentialVolt);
@@ -501,7 +501,7 @@ namespace BLE_Poten_PC_Software
         private void UpdateIdleTimePotentialFromRibbon()
         {
             float temp;
-            float.TryParse(this.ribbonTextBoxIdelTimePotential.TextBoxText, out temp);
+            float.TryParse(this.ribbonTextBoxIdleTimePotential.TextBoxText, out temp);
             UpdateCVSettingsIdleTimePotential(temp);
         }
 
@@ -714,12 +714,12 @@ namespace BLE_Poten_PC_Software
             }
         }
 
-        private void ribbonTextBoxIdelTimePotential_TextBoxKeyDown(object sender, KeyEventArgs e)
+        private void ribbonTextBoxIdleTimePotential_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
                 float temp;
-                if (float.TryParse(this.ribbonTextBoxIdelTimePotential.TextBoxText, out temp))
+                if (float.TryParse(this.ribbonTextBoxIdleTimePotential.TextBoxText, out temp))
                 {
                     UpdateCVSettingsIdleTimePotential(temp);
                     this.ribbon1.ActiveTab = this.ribbonTabCyclicVoltammetry;
@@ -850,30 +850,30 @@ namespace BLE_Poten_PC_Software
             ExportData.ExportCsv(this.cvData, filenameSeries + "-" + DateTime.Now.ToString("yyMMddHHmmss"));
         }
 
-        private void ribbonTextBoxFilenane_TextBoxKeyDown(object sender, KeyEventArgs e)
+        private void ribbonTextBoxFilename_TextBoxKeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
 
                 // Takes effect only on Enter. Until then saves use the previous name, "cvData" at
                 // start.
-                filenameSeries = this.ribbonTextBoxFilenane.TextBoxText;
+                filenameSeries = this.ribbonTextBoxFilename.TextBoxText;
 
             }
         }
 
         private void AmperometryStartScan(object sender, EventArgs e)
         {
-            this.formAmpermetry.StartScan();
+            this.formAmperometry.StartScan();
         }
         private void AmperometryPauseScan(object sender, EventArgs e)
         {
-            this.formAmpermetry.PauseScan();
+            this.formAmperometry.PauseScan();
         }
 
         private void AmperometryStopScan(object sender, EventArgs e)
         {
-            this.formAmpermetry.StopScan();
+            this.formAmperometry.StopScan();
         }
 
         private void FormMain_SizeChanged(object sender, EventArgs e)

@@ -19,7 +19,7 @@ namespace BLE_Poten_PC_Software.Tests
         {
             window.Connect();
             window.Tab("ribbonTabAmperometry");
-            FormAmperometry form = window.Field<FormAmperometry>("formAmpermetry");
+            FormAmperometry form = window.Field<FormAmperometry>("formAmperometry");
             List<double> times = MainWindow.Get<List<double>>(form, "PlotWEXS");
 
             window.Click("ribbonButtonAmperoStart");

@@ -45,7 +45,7 @@ namespace BLE_Poten_PC_Software.Tests
         public void SweepStartsAtIdlePotentialWithoutIdlePoints()
         {
             window.Enter("ribbonTextBoxIdleTime", "0");
-            window.Enter("ribbonTextBoxIdelTimePotential", "0.5");
+            window.Enter("ribbonTextBoxIdleTimePotential", "0.5");
 
             double[] pattern = Pattern();
             Assert.Equal(1, pattern.Max(), 6);
@@ -61,7 +61,7 @@ namespace BLE_Poten_PC_Software.Tests
             incoming.Text = "\"POTEN,1000,2.6,0.96,3226,2.5,25.0\"";
             incoming.Text = "\"POTEN,1500,2.7,0.92,3350,2.5,25.5\"";
 
-            window.Enter("ribbonTextBoxFilenane", Path.Combine(folder, "run"));
+            window.Enter("ribbonTextBoxFilename", Path.Combine(folder, "run"));
             window.Tab("ribbonTabCyclicVoltammetry");
             window.Click("ribbonButtonSaveCVFile");
 

@@ -358,11 +358,11 @@ namespace BLE_Poten_PC_Software.Forms
         /// re-adding the whole series on every sample makes the cost grow with the scan length.
         /// </summary>
         private void
-        UpdateChart(int cVScanCounter)
+        UpdateChart(int cvScanCounter)
         {
             // Update Data IV
-            PlotVIXS.Add(cvData[cVScanCounter].REVoltage);
-            PlotVIYS.Add(cvData[cVScanCounter].WECurrent);
+            PlotVIXS.Add(cvData[cvScanCounter].REVoltage);
+            PlotVIYS.Add(cvData[cvScanCounter].WECurrent);
 
             // Clear Plot & scatter - time consuming
             this.VIPlot.Plot.Clear();                                   // plot
@@ -370,8 +370,8 @@ namespace BLE_Poten_PC_Software.Forms
             this.VIPlot.Render();
 
             // Update WE Current
-            this.PlotWEXS.Add(cvData[cVScanCounter].TimeStamp / 1000.0);
-            this.PlotWEYS.Add(cvData[cVScanCounter].WECurrent);
+            this.PlotWEXS.Add(cvData[cvScanCounter].TimeStamp / 1000.0);
+            this.PlotWEYS.Add(cvData[cvScanCounter].WECurrent);
 
             // Clear Plot & scatter - time consuming
             this.WECurrentPlot.Plot.Clear();                                   // plot
@@ -379,8 +379,8 @@ namespace BLE_Poten_PC_Software.Forms
             this.WECurrentPlot.Render();
 
             // Update WE Voltage
-            this.PlotREXS.Add(cvData[cVScanCounter].TimeStamp / 1000.0);
-            this.PlotREYS.Add(cvData[cVScanCounter].REVoltage);
+            this.PlotREXS.Add(cvData[cvScanCounter].TimeStamp / 1000.0);
+            this.PlotREYS.Add(cvData[cvScanCounter].REVoltage);
 
             // Clear Plot & scatter - time consuming
             this.REVoltagePlot.Plot.Clear();                                   // plot
