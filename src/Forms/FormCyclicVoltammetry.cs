@@ -285,8 +285,8 @@ namespace BLE_Poten_PC_Software.Forms
             parentForm.sendData(senderString);
             
             // When the index passes the last set-point, the scan stops here and the index is reset
-            // to 0, so the next start begins from the first set-point. The timer interval is 300
-            // ms, which gives one set-point per 300 ms.
+            // to 0, so the next start begins from the first set-point. Each start sets the timer
+            // interval to 1000 / PointPerSecond ms, which gives one set-point per interval.
             if (++countCVIndex >= scanningVoltage.Count)
             {
                 countCVIndex = 0;
