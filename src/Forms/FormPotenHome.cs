@@ -53,22 +53,20 @@ namespace BLE_Poten_PC_Software.Forms
             FormMain parentForm = this.MdiParent as FormMain;
             if (parentForm != null)
             {
-                // The sender is matched by its control name, so renaming the button or the text
-                // box in the designer stops the send silently.
-                if (sender is Button)
+                // The sender is matched by its control name, which the designer keeps equal to
+                // its field name.
+                if (sender is Button bt)
                 {
-                    Button bt = sender as Button;
                     switch (bt.Name)
                     {
-                        case "buttonSendCommPort":
+                        case nameof(buttonSendCommPort):
                             parentForm.sendData(this.textBoxComSend.Text);
                             break;
                     }
 
                 }
-                if (sender is TextBox)
+                if (sender is TextBox tb)
                 {
-                    TextBox tb = sender as TextBox;
                     switch (tb.Name)
                     {
                         case nameof(textBoxComSend):
