@@ -487,7 +487,7 @@ namespace BLE_Poten_PC_Software
         {
             UpdateNumCycleFromRibbon();
             UpdatePointPerSecondFromRibbon();
-            UpdateScanRateFromRibbon();
+            UpdateSweepRateFromRibbon();
             UpdateGainR2byR1FromRibbon();
             UpdateLowerPotentialFromRibbon();
             UpdateUpperPotentialFromRibbon();
@@ -527,11 +527,11 @@ namespace BLE_Poten_PC_Software
             UpdateCVSettingsPointPerSecond(temp);
         }
 
-        private void UpdateScanRateFromRibbon()
+        private void UpdateSweepRateFromRibbon()
         {
             int temp;
             int.TryParse(this.ribbonTextBoxSweepRate.TextBoxText, out temp);
-            UpdateCVSettingScanRatemVPerSecond(temp);
+            UpdateCVSettingsSweepRatemVPerSecond(temp);
         }
 
 
@@ -576,7 +576,7 @@ namespace BLE_Poten_PC_Software
             this.UpdateScanningVoltagePattern();
         }
 
-        private void UpdateCVSettingScanRatemVPerSecond(int temp)
+        private void UpdateCVSettingsSweepRatemVPerSecond(int temp)
         {
             this.cvSettings.SweepRatemVPerSecond = temp;
             this.CalculateScanningParams();
@@ -654,7 +654,7 @@ namespace BLE_Poten_PC_Software
                 int temp;
                 if (int.TryParse(this.ribbonTextBoxSweepRate.TextBoxText, out temp))
                 {
-                    UpdateCVSettingScanRatemVPerSecond(temp);
+                    UpdateCVSettingsSweepRatemVPerSecond(temp);
                 }
             }
         }
