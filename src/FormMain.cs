@@ -2,6 +2,7 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using BLE_Poten_PC_Software.Data;
+using BLE_Poten_PC_Software.DynamicData;
 using BLE_Poten_PC_Software.Forms;
 using System.Collections.Generic;
 using System.Drawing;
@@ -161,7 +162,7 @@ namespace BLE_Poten_PC_Software
 
         private List<CVData> cvData;
 
-        private BLE_Poten_PC_Software.DynamicData.CommunicationManager commManager = new BLE_Poten_PC_Software.DynamicData.CommunicationManager();
+        private CommunicationManager commManager = new CommunicationManager();
         private void FormMain_Load(object sender, EventArgs e)
         {
             // Opening the cyclic voltammetry form on load fills cvSettings and the other
