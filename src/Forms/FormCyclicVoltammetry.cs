@@ -286,7 +286,7 @@ namespace BLE_Poten_PC_Software.Forms
             
             // When the index passes the last set-point, the scan stops here and the index is reset
             // to 0, so the next start begins from the first set-point. Each start sets the timer
-            // interval to 1000 / PointPerSecond ms, which gives one set-point per interval.
+            // interval to 1000 / PointPerSecond ms, at least 1, which gives one set-point per interval.
             if (++countCVIndex >= scanningVoltage.Count)
             {
                 countCVIndex = 0;
